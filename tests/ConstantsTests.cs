@@ -14,8 +14,9 @@ public class ConstantsTests
 	[Fact]
 	public void EachLeaderboardHasTheIdOfItsName()
 	{
-		Assert.Equal(3, Names(typeof(EM_GameServicesConstants)).Length);
-		Assert.Equal(Names(typeof(EM_GameServicesConstants)), Names(typeof(EM_GPGSIds)));
+		var names = Names(typeof(EM_GameServicesConstants));
+		Assert.Equal(3, names.Length);
+		Assert.Equal(names, Names(typeof(EM_GPGSIds)));
 	}
 
 	[Fact]
