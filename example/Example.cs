@@ -1,4 +1,4 @@
-#:project ../src/Program.csproj
+#:project ../src/Constants.csproj
 // A caller's part: a leaderboard's name with its Google Play Games ID, and a product's name.
 using EasyMobile;
 
